@@ -1,0 +1,9 @@
+namespace RuntimeAnimationClip {
+    using UnityEngine;
+
+    // Boolean type AnimCurve class
+    public class AnimCurveBool : AnimCurve<bool> {
+        public override void AddCurve(SerializedAnimationClip animationClip, string attribute, int classID, string path = "") {
+        }
+    }
+}

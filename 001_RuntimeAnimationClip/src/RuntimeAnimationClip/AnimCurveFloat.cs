@@ -1,0 +1,9 @@
+namespace RuntimeAnimationClip {
+    using UnityEngine;
+    
+    // Float type AnimCurve class
+    public class AnimCurveFloat : AnimCurve<float> {
+        public override void AddCurve(SerializedAnimationClip animationClip, string attribute, int classID, string path = "") {
+        }
+    }
+}
