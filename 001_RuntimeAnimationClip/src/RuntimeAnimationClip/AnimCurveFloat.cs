@@ -4,6 +4,7 @@ namespace RuntimeAnimationClip {
     // Float type AnimCurve class
     public class AnimCurveFloat : AnimCurve<float> {
         public override void AddCurve(SerializedAnimationClip animationClip, string attribute, int classID, string path = "") {
+            AddFloatCurve(animationClip, attribute, classID, path, value => value);
         }
     }
 }

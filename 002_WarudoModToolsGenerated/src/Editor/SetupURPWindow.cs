@@ -1,0 +1,8 @@
+using UnityEditor;
+
+namespace Warudo.Editor
+{
+    public class SetupURPWindow : EditorWindow
+    {
+    }
+}
