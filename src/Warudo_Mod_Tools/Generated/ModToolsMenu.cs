@@ -17,31 +17,26 @@ namespace Warudo_Mod_Tools.Generated
         internal static void Menu_New_Mod()
         {
             ModToolsUtil.ShowToolsWindow(typeof(CreateModWindow));
-            return;
         }
         [MenuItem("Warudo/Switch Active Mod...", priority = 21)]
         internal static void Menu_Switch_Active_Mod___()
         {
             ModToolsUtil.ShowToolsWindow(typeof(ExporterWindow));
-            return;
         }
         [MenuItem("Warudo/Setup Character...", priority = 42)]
         internal static void Menu_Setup_Character___()
         {
             ModToolsUtil.ShowToolsWindow(typeof(Warudo.Editor.SetupCharacterWindow));
-            return;
         }
         [MenuItem("Warudo/Setup URP (Warudo Pro)", priority = 43)]
         internal static void Menu_Setup_URP__Warudo_Pro_()
         {
             ModToolsUtil.ShowToolsWindow(typeof(Warudo.Editor.SetupURPWindow));
-            return;
         }
         [MenuItem("Warudo/Mod Settings", priority = 64)]
         internal static void Menu_Mod_Settings()
         {
             ModToolsUtil.ShowToolsWindow(typeof(SettingsWindow));
-            return;
         }
         /// <summary>
         /// "%#b" binds Ctrl+Shift+B, or Cmd+Shift+B on macOS.
@@ -56,7 +51,6 @@ namespace Warudo_Mod_Tools.Generated
                 throw new ModLoadException("The export settings are missing from this mod tools package");
             }
             ModToolsUtil.StartBuild(asset, null);
-            return;
         }
     }
 }
